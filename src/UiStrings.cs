@@ -164,8 +164,8 @@ namespace MultiClic
 "A “Espera” é o tempo depois de clicar nesse ponto antes de passar para o próximo. " +
 "Você pode editar os valores na tabela e salvar a sequência para usá-la outro dia.\n\n" +
 "ATALHOS\n" +
-"" + start + ": iniciar ou parar, mesmo se você estiver em outra janela.\n" +
-"" + pick + ": adicionar ponto / fixar posição.\n\n" +
+start + ": iniciar ou parar, mesmo se você estiver em outra janela.\n" +
+pick + ": adicionar ponto / fixar posição.\n\n" +
 "SEGURANÇA\n" +
 "Se algo sair do controle, leve o mouse ao canto superior esquerdo da tela principal e ele para. " +
 "O MultiClic nunca clica na própria janela.\n\n" +
